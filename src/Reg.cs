@@ -1,0 +1,4 @@
+// The game's settings across scenes.
+public static class Reg {
+	public static bool isTiltControls;
+}
